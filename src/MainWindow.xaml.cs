@@ -16,13 +16,13 @@ namespace WpfApp1
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            if (RadioButton1.IsChecked == true)
+            if (Test.IsChecked == true)
             {
                 MessageBox.Show("This Just A Random Test");
                 return;
             }
 
-            if (RadioButton2.IsChecked == true)
+            if (Author.IsChecked == true)
             {
                 MessageBox.Show("Made By Jordan Ellis");
                 return;
